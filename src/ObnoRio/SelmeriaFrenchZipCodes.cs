@@ -646,7 +646,7 @@ namespace SVCP.ObnoRio {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDepartmentsResponse", WrapperNamespace="http://www.zipcodes.example/service", IsWrapped=true)]
     public partial class GetDepartmentsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zipcodes.example/service", Order=0)]
