@@ -15,7 +15,7 @@ namespace SVCP
 					+ "mais pour votre information en voici le type:\n\""
 					+ e.ExceptionObject.Message + "\"";
 
-				var msg = MessageBox.Show(
+				MessageBox.Show(
 					erreur,
 					"Ooops ! Erreur d'exécution",
 					MessageBoxButton.OK);
